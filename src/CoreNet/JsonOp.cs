@@ -1,0 +1,103 @@
+using CoreSYS;
+using Newtonsoft.Json;
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+
+namespace CoreNet
+{
+    /// <summary>
+    /// Helpers joining and splitting '^'-separated parameter strings and moving objects to and from
+    /// JSON text and files.
+    /// </summary>
+    public static class JsonOp
+    {
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public static string GetPar( params string[] txt )
+        {
+            // No separator after the last item, so ("a","b") gives "a^b"; an empty array gives "".
+            // A value containing '^' is not escaped and will split apart in ToPar.
+            string text = "";
+            for ( int i = 0; i < txt.Length; i++ )
+            {
+                text += txt[i];
+                if ( i != txt.Length - 1 )
+                {
+                    text += '^';
+                }
+            }
+            return text;
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public static string[] ToPar( string s )
+        {
+            // Inverse of GetPar; "" yields a one-element array holding "", not an empty array.
+            return s.Split( '^' );
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+		public static T ToObj<T>(string value)
+		{
+			// Any parse failure returns default(T) (null for classes), so callers cannot tell bad
+			// JSON from a JSON null.
+			T result;
+			try
+			{
+				result = JsonConvert.DeserializeObject<T>(value);
+			}
+			catch (Exception)
+			{
+				result = default(T);
+			}
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string ToText(object obj)
+		{
+			return JsonConvert.SerializeObject(obj);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static bool ObjToFile(object obj, string file)
+		{
+			bool result;
+			try
+			{
+				// The target directory is created first so writing to a new path does not fail.
+				string dir = OSEnvironment.GetDir(file);
+				if (!Directory.Exists(dir))
+				{
+					OSEnvironment.CreateDirectory(dir);
+				}
+				string text = JsonOp.ToText(obj);
+				TextFileOp textFileOp = new TextFileOp(file, true);
+				textFileOp.Write(ref text, false);
+				textFileOp.Close();
+				result = true;
+			}
+			catch (Exception)
+			{
+				// Any failure while creating the directory, serializing or writing is reported
+				// only as false.
+				result = false;
+			}
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static T FileToObj<T>(string file)
+		{
+			// A missing file returns default(T), the same as unreadable content.
+			if (!File.Exists(file))
+			{
+				return default(T);
+			}
+			TextFileOp textFileOp = new TextFileOp(file, true, true);
+			string value = textFileOp.ReadAll();
+			textFileOp.Close();
+			return JsonOp.ToObj<T>(value);
+		}
+    }
+}
