@@ -6,6 +6,8 @@ namespace SkyNet
 {
     public static partial class ControlExtensions
     {
+		public delegate void zmqSenFunction();
+
 		public static string OkText = "OK";
 
 		public static string 被踢下线提示文本 = "连接已断开";
