@@ -20,12 +20,17 @@ namespace SkyNet
 			but.Enabled = false;
 			but.Text = "请稍后...";
 			but.Refresh();
-			// Runs synchronously on the calling thread; if fun throws, the control stays disabled
-			// with the busy text.
-			fun();
-			but.Enabled = true;
-			but.Text = text;
-			but.Refresh();
+			// Runs synchronously on the calling thread; if fun throws, the control is still restored.
+			try
+			{
+				fun();
+			}
+			finally
+			{
+				but.Enabled = true;
+				but.Text = text;
+				but.Refresh();
+			}
 		}
 	}
 }

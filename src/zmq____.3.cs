@@ -6,7 +6,7 @@ namespace SkyNet
     public class zmq手机验证
     {
         public string 手机号;
-        public string 引荐人 = "";
+        public string 引荐人;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string 验证()
         {
@@ -15,8 +15,8 @@ namespace SkyNet
             {
                 return msg;
             }
-            // The referrer is optional: it starts as "", which skips its check.
-            if (this.引荐人 != "" && !FieldValidator.sj手机号(this.引荐人, ref msg))
+            // The referrer is optional: null or "" skips its check.
+            if (!string.IsNullOrEmpty(this.引荐人) && !FieldValidator.sj手机号(this.引荐人, ref msg))
             {
                 // A failing referrer's message gets extra text appended so it reads differently
                 // from a failure on the main number.

@@ -21,8 +21,8 @@ namespace SkyNet
 			{
 				return text;
 			}
-			// The referrer may be left "" and then is not checked.
-			if (this.引荐人 != "" && !FieldValidator.sj手机号(this.引荐人, ref text))
+			// The referrer may be left null or "" and then is not checked.
+			if (!string.IsNullOrEmpty(this.引荐人) && !FieldValidator.sj手机号(this.引荐人, ref text))
 			{
 				return text;
 			}

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,6 +15,10 @@ namespace SkyNet.Tests
                 Assert.False(but.Enabled);
                 Assert.Equal("请稍后...", but.Text);
             });
+            Assert.True(but.Enabled);
+            Assert.Equal("保存", but.Text);
+
+            Assert.Throws<InvalidOperationException>(() => but.SenWait(() => throw new InvalidOperationException()));
             Assert.True(but.Enabled);
             Assert.Equal("保存", but.Text);
         }

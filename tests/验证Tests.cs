@@ -35,6 +35,8 @@ namespace SkyNet.Tests
         {
             zmq手机注册 注册 = new zmq手机注册 { 手机号 = "13800138000", 验证码 = "123456", 密码 = "secret1", 单位名称 = "某公司", 姓名 = "张三", 职务 = "经理" };
             Assert.Equal("", 注册.验证());
+            注册.引荐人 = null;
+            Assert.Equal("", 注册.验证());
             注册.验证码 = "12a";
             Assert.Equal("验证码不正确", 注册.验证());
             注册.职务 = "";
@@ -56,6 +58,8 @@ namespace SkyNet.Tests
         public void 手机验证_引荐人可选()
         {
             zmq手机验证 验证 = new zmq手机验证 { 手机号 = "13800138000" };
+            Assert.Equal("", 验证.验证());
+            验证.引荐人 = null;
             Assert.Equal("", 验证.验证());
             验证.引荐人 = "1380013";
             Assert.Equal("手机号码不正确登录用户 请填写 有效的 手机号 yymm", 验证.验证());

@@ -73,8 +73,14 @@ namespace CoreNet
 				}
 				string text = JsonOp.ToText(obj);
 				TextFileOp textFileOp = new TextFileOp(file, true);
-				textFileOp.Write(ref text, false);
-				textFileOp.Close();
+				try
+				{
+					textFileOp.Write(ref text, false);
+				}
+				finally
+				{
+					textFileOp.Close();
+				}
 				result = true;
 			}
 			catch (Exception)
@@ -95,8 +101,15 @@ namespace CoreNet
 				return default(T);
 			}
 			TextFileOp textFileOp = new TextFileOp(file, true, true);
-			string value = textFileOp.ReadAll();
-			textFileOp.Close();
+			string value;
+			try
+			{
+				value = textFileOp.ReadAll();
+			}
+			finally
+			{
+				textFileOp.Close();
+			}
 			return JsonOp.ToObj<T>(value);
 		}
     }
