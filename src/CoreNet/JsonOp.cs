@@ -41,16 +41,14 @@ namespace CoreNet
 		{
 			// Any parse failure returns default(T) (null for classes), so callers cannot tell bad
 			// JSON from a JSON null.
-			T result;
 			try
 			{
-				result = JsonConvert.DeserializeObject<T>(value);
+				return JsonConvert.DeserializeObject<T>(value);
 			}
 			catch (Exception)
 			{
-				result = default(T);
+				return default(T);
 			}
-			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,7 +60,6 @@ namespace CoreNet
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ObjToFile(object obj, string file)
 		{
-			bool result;
 			try
 			{
 				// The target directory is created first so writing to a new path does not fail.
@@ -81,15 +78,14 @@ namespace CoreNet
 				{
 					textFileOp.Close();
 				}
-				result = true;
+				return true;
 			}
 			catch (Exception)
 			{
 				// Any failure while creating the directory, serializing or writing is reported
 				// only as false.
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
